@@ -1,0 +1,6 @@
+namespace DatabaseBusiness.dbTALVIRIX
+{
+    public class AlarmControlHistoryManager : DatabaseAccess.dbTALVIRIX.AlarmControlHistoryRepository, IBaseManager
+    {
+    }
+}

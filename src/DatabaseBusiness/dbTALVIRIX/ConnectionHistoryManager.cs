@@ -1,0 +1,6 @@
+namespace DatabaseBusiness.dbTALVIRIX
+{
+    public class ConnectionHistoryManager : DatabaseAccess.dbTALVIRIX.ConnectionHistoryRepository, IBaseManager
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DatabaseBusiness.dbTALVIRIX
+{
+    public class MeasureDataManager : DatabaseAccess.dbTALVIRIX.MeasureDataRepository, IBaseManager
+    {
+    }
+}
