@@ -1,0 +1,6 @@
+namespace DatabaseBusiness
+{
+    public interface IBaseManager
+    {
+    }
+}
