@@ -1,1 +1,1 @@
-CREATE TABLE dbo.DeviceConfig (Position VARCHAR(10), Name VARCHAR(9), Medium VARCHAR(9), AO VARCHAR(9), AG VARCHAR(9), APS VARCHAR(9), SwitchingOffType VARCHAR(9), State INT);
+CREATE TABLE dbo.DeviceConfig (Position VARCHAR(10), Name VARCHAR(10), Medium VARCHAR(10), AO VARCHAR(10), AG VARCHAR(10), APS VARCHAR(10), SwitchingOffType VARCHAR(10), State INT);
